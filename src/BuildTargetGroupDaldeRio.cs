@@ -1,0 +1,6 @@
+public enum BuildTargetGroupDaldeRio
+{
+	Standalone,
+	iOS,
+	Android
+}

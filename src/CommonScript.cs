@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public static class CommonScript{
+	public static void SetDeviceID(){
+		GlobalSetup.deviceID=SystemInfo.deviceUniqueIdentifier;
+	}
+}

@@ -1,0 +1,3 @@
+public class PartnerSetup{
+	public PartnerConfig currentPartnerConfig=new PartnerConfig();
+}

@@ -1,0 +1,5 @@
+public enum PurchaseKind
+{
+	NOADS,
+	RUBIES
+}
